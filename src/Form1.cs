@@ -29,7 +29,7 @@ namespace simpanProject
         private StreamWriter InputNamaFile;
 
 
-        public void saveFile1()
+        public void saveFile1(double[] batch)
         {
             // Opens in append mode, so each batch of values adds lines after the ones already
             // written.
@@ -38,7 +38,7 @@ namespace simpanProject
             {
 
                 // Each value is written twice, with a semicolon between the two copies.
-                var strKirim = Conversions.ToString(data1[idx]) + ";" + Conversions.ToString(data1[idx]);
+                var strKirim = Conversions.ToString(batch[idx]) + ";" + Conversions.ToString(batch[idx]);
                 InputNamaFile.Write(strKirim + "\r\n");
             }
             InputNamaFile.Close();
@@ -50,12 +50,18 @@ namespace simpanProject
         }
         private void ProcesDong1()
         {
-            threadProgress = new Thread(saveFile1);
+            // The save gets its own copy, so the timer can fill the next batch while it writes.
+            var batch = (double[])data1.Clone();
+            threadProgress = new Thread(() => saveFile1(batch));
             threadProgress.Name = "Background Thread";
             threadProgress.Start();
         }
         private void OkToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Waits for a save still running and restarts the count.
+            threadProgress?.Join();
+            i = 0;
+            k = 0;
             // Opening with append set to false empties the file at the start of each run.
             InputNamaFile = new StreamWriter(namaFile, false);
             jumData = 100;
@@ -75,9 +81,10 @@ namespace simpanProject
             else if (i == jumData)
             {
                 ProcesDong1();
-                // This is set to -1 because the increment below brings it back to 0, so the next
-                // count lands in slot 0.
-                i = -1;
+                // The current count starts the next batch in slot 0; the increment below moves on
+                // to slot 1.
+                data1[0] = k;
+                i = 0;
             }
             // The count that is shown and stored last is 210.
             if (k == 210)

@@ -33,30 +33,34 @@ namespace simpanProject.Tests
         {
             var file = Path.GetTempFileName();
             File.WriteAllText(file, "old line\r\n");
-            using (var form = new Form1 { namaFile = file })
-            {
-                form.OkToolStripMenuItem.PerformClick();
-                var watch = Stopwatch.StartNew();
-                while (form.Timer1.Enabled && watch.Elapsed < TimeSpan.FromSeconds(20))
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(1);
-                }
-                Assert.False(form.Timer1.Enabled);
-                Assert.Equal("210", form.Label1.Text);
-            }
-
-            var expected = string.Concat(Enumerable.Range(0, 100).Concat(Enumerable.Range(101, 100)).Select(v => v + ";" + v + "\r\n"));
+            var expected = string.Concat(Enumerable.Range(0, 200).Select(v => v + ";" + v + "\r\n"));
             // The save thread may still hold the file open, so it is read with sharing allowed.
             Func<string> read = () =>
             {
                 using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     return reader.ReadToEnd();
             };
-            var watchFile = Stopwatch.StartNew();
-            while (read().Length < expected.Length && watchFile.Elapsed < TimeSpan.FromSeconds(10))
-                Thread.Sleep(50);
-            Assert.Equal(expected, read());
+            using (var form = new Form1 { namaFile = file })
+            {
+                // A second run starts again from 0 and writes the same file anew.
+                for (var run = 0; run < 2; run++)
+                {
+                    form.OkToolStripMenuItem.PerformClick();
+                    var watch = Stopwatch.StartNew();
+                    while (form.Timer1.Enabled && watch.Elapsed < TimeSpan.FromSeconds(20))
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(1);
+                    }
+                    Assert.False(form.Timer1.Enabled);
+                    Assert.Equal("210", form.Label1.Text);
+
+                    var watchFile = Stopwatch.StartNew();
+                    while (read().Length < expected.Length && watchFile.Elapsed < TimeSpan.FromSeconds(10))
+                        Thread.Sleep(50);
+                    Assert.Equal(expected, read());
+                }
+            }
             File.Delete(file);
         }
     }
