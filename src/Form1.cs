@@ -1,9 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.IO;
-using Microsoft.VisualBasic;
-using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.ApplicationServices;
 using System.Threading;
 
 namespace simpanProject
