@@ -86,8 +86,8 @@ namespace simpanProject
             // The count that is shown and stored last is 210.
             if (k == 210)
                 Timer1.Enabled = false;
-            i = (short)(i + 1);
-            k = k + 1;
+            i++;
+            k++;
         }
     }
 }
